@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace CaféOrdreSystem
+{
+    public partial class App : Application
+    {
+    }
+}
