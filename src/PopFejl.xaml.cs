@@ -15,7 +15,7 @@ namespace CaféOrdreSystem
         }
 
         private void Fejl_KeyDown(object sender, KeyEventArgs e){
-            if(e.Key == Key.ImeNonConvert){
+            if(e.Key == Key.Enter){
                 this.Close();
             }
         }
