@@ -70,10 +70,10 @@ namespace CaféOrdreSystem
             PopWindow popWindow = new PopWindow();
             // The popup only closes through Close() without setting DialogResult, so ShowDialog
             // returns false whenever the popup is closed.
-            bool? isOpen = popWindow.ShowDialog();
-            if (isOpen == false){
-                bool fejl = ordreListe.Fortryd(popWindow.GetOrdreNummer());
-                if (!fejl){
+            bool? dialogResult = popWindow.ShowDialog();
+            if (dialogResult == false){
+                bool fundet = ordreListe.Fortryd(popWindow.GetOrdreNummer());
+                if (!fundet){
                     PopFejl popFejl = new PopFejl();
                     popFejl.ShowDialog();
                 }
@@ -88,8 +88,8 @@ namespace CaféOrdreSystem
         private void Færdig_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
             PopWindow popWindow = new PopWindow();
-            bool? isOpen = popWindow.ShowDialog();
-            if (isOpen == false)
+            bool? dialogResult = popWindow.ShowDialog();
+            if (dialogResult == false)
             {
                 ordreListe.AddOrdre(popWindow.GetOrdreNummer());
             }
