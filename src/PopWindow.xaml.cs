@@ -19,8 +19,7 @@ namespace CaféOrdreSystem
         /// result may be empty.
         /// </summary>
         public string GetOrdreNummer(){
-            string ordreNummer = PopText.Text;
-            return ordreNummer;
+            return PopText.Text;
         }
 
         /// <summary>
