@@ -49,7 +49,7 @@ namespace CaféOrdreSystem
         }
 
         private void CleanOrdreTextBox(){
-            for(int i = 0; i < 10; i++){
+            for(int i = 0; i < ordreTextBlock.Count; i++){
                 TextBlock orderTextBlock = (TextBlock)ordreTextBlock[i];
                 orderTextBlock.Text = "";
             }
