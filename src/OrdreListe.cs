@@ -8,7 +8,7 @@ namespace CaféOrdreSystem
     class OrdreListe
     {
         /// <summary>
-        /// Sets the display limit of ten orders.
+        /// Returns the display limit of ten orders.
         /// </summary>
         public int GetMaxAntalOrdre(){
             return maxAntalOrdre;
