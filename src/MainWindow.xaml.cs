@@ -48,7 +48,7 @@ namespace CaféOrdreSystem
             }  
         }
 
-        private void CleanOrdreTextBox(){
+        private void CleanOrdreTextBlock(){
             for(int i = 0; i < ordreTextBlock.Count; i++){
                 TextBlock orderTextBlock = (TextBlock)ordreTextBlock[i];
                 orderTextBlock.Text = "";
@@ -81,7 +81,7 @@ namespace CaféOrdreSystem
 
             // Removing an order shortens the list, so all slots are cleared first; otherwise the
             // last slot would still show the removed order.
-            CleanOrdreTextBox();
+            CleanOrdreTextBlock();
             UpdateAktuelleOrdre();
         }
 
